@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Net;
 using System.Net.Mail;
+using System.Configuration;
 using System.Text;
 namespace Game323
 {
@@ -2212,6 +2213,7 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
+                        BNBtxt.Text = BNB + " BNB";
                         STR = Math.Round(STR, 8);
                         StoryText.Show();
                         usd = Math.Round(usd, 8);
@@ -2238,6 +2240,7 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
+                        BNBtxt.Text = BNB + " BNB";
                         STR = Math.Round(STR, 8);
                         StoryText.Show();
                         eur = Math.Round(eur, 8);
@@ -2265,6 +2268,7 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
+                        BNBtxt.Text = BNB + " BNB";
                         STR = Math.Round(STR, 8);
                         StoryText.Show();
                         btc = Math.Round(btc, 8);
@@ -2306,7 +2310,7 @@ namespace Game323
                     message.Subject = "Кто-то зашел в игру!";
                     message.Body = "В игру зашел игрок с ником " + Names;
                     message.IsBodyHtml = false;
-                    SmtpClient smtp = new SmtpClient("smtp.mail.ru", 25);
+                    SmtpClient smtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], int.Parse(ConfigurationManager.AppSettings["SmtpPort"]));
                     smtp.Credentials = new NetworkCredential("bot@game.example", "SMTP_PASSWORD");
                     smtp.EnableSsl = true;
                     smtp.Send(message);
@@ -2542,7 +2546,10 @@ namespace Game323
 
             }
             catch { }
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
     }
 }
