@@ -38,7 +38,7 @@ namespace Game323
         private double MineBNB;
         private double MineETH;
         private double MineBTC;
-        private int Sale = 0;
+        private long Sale = 0;
 
         private double KursUSDrnd;
         private double KursEURrnd;
@@ -419,7 +419,7 @@ namespace Game323
             }
             else if (comboBox2.Text == "6")
             {
-                Sale = 290000 * a;
+                Sale = 290000L * a;
                 textBox1.Text = Sale + "RUB";
             }
             else
@@ -967,7 +967,7 @@ namespace Game323
                     }
                     else if (comboBox2.Text == "6")
                     {
-                        Sale = 290000 * a;
+                        Sale = 290000L * a;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -1457,6 +1457,7 @@ namespace Game323
 
         private void Converting_Click(object sender, EventArgs e)
         {
+            Convert1_TextChanged(sender, e);
 
             if (RUBg1.Checked == true)
             {
@@ -2311,7 +2312,7 @@ namespace Game323
                     message.Body = "В игру зашел игрок с ником " + Names;
                     message.IsBodyHtml = false;
                     SmtpClient smtp = new SmtpClient(ConfigurationManager.AppSettings["SmtpHost"], int.Parse(ConfigurationManager.AppSettings["SmtpPort"]));
-                    smtp.Credentials = new NetworkCredential("bot@game.example", "SMTP_PASSWORD");
+                    smtp.Credentials = new NetworkCredential("bot@game.example", ConfigurationManager.AppSettings["SmtpPassword"]);
                     smtp.EnableSsl = true;
                     smtp.Send(message);
                 }

@@ -183,6 +183,22 @@ namespace Game323.Tests
         }
 
         [Fact]
+        public void ExchangeTakesRateAndCurrencyAtClick()
+        {
+            Form2 game = Exchange("RUB\n1000\n", "RUB", "USD");
+            Find<TextBox>(game, "Convert1").Text = "300";
+            Click(game, "NextDay");
+            Click(game, "Converting");
+            double usdK = double.Parse(Regex.Match(Text(game, "KursUsd"), "= (.*) RUB").Groups[1].Value);
+            Assert.Equal(Math.Round(300 / usdK, 8) + " USD", Text(game, "USDtxt"));
+            Find<CheckBox>(game, "EURg2").Checked = true;
+            Click(game, "Converting");
+            double eurK = double.Parse(Regex.Match(Text(game, "KursEUR"), "= (.*) RUB").Groups[1].Value);
+            Assert.Equal(Math.Round(300 / eurK, 8) + " EUR", Text(game, "EURtxt"));
+            Assert.Equal("401 RUB", Text(game, "RUBtxt"));
+        }
+
+        [Fact]
         public void ExchangeBetweenOtherCurrencies()
         {
             Form2 game = Exchange("USD\n9\nBNB\n2\n", "USD", "EUR");
@@ -208,6 +224,9 @@ namespace Game323.Tests
             Assert.Equal("30000 RUB", Text(game, "RUBtxt"));
             Find<ComboBox>(game, "comboBox2").Text = "";
             Assert.Equal("Введите правильные данные!", Message(game, "CalculateButton"));
+            Buy(game, "7406", "6", "BTC");
+            Click(game, "CalculateButton");
+            Assert.Equal("2147740000RUB", Text(game, "textBox1"));
         }
 
         [Fact]
@@ -221,6 +240,8 @@ namespace Game323.Tests
             Buy(game, "1", "1", "");
             Assert.Equal("Введите правильные данные!", Message(game, "BuyButton"));
             Buy(game, "1", "1", "USD");
+            Assert.Equal("Недостаточно средств!", Message(game, "BuyButton"));
+            Buy(game, "7406", "6", "USD");
             Assert.Equal("Недостаточно средств!", Message(game, "BuyButton"));
             Assert.Equal("1000 RUB", Text(game, "RUBtxt"));
         }
