@@ -43,6 +43,12 @@ namespace Game323.Tests
             return Find<Control>(form, name).Text;
         }
 
+        // The rate that a Kurs label shows, as in "Kurs USD = 70 RUB".
+        private static double Kurs(Form form, string name)
+        {
+            return double.Parse(Regex.Match(Text(form, name), "= (.*) RUB").Groups[1].Value);
+        }
+
         private static void Click(Form form, string name)
         {
             Find<Button>(form, name).PerformClick();
@@ -160,7 +166,7 @@ namespace Game323.Tests
                 Click(game, "NextDay");
                 foreach (string kurs in new[] { "KursUsd", "KursEUR", "KursBNB", "KursETH", "KursBtc" })
                 {
-                    Assert.True(double.Parse(Regex.Match(Text(game, kurs), "= (.*) RUB").Groups[1].Value) > 0, Text(game, kurs));
+                    Assert.True(Kurs(game, kurs) > 0, Text(game, kurs));
                 }
             }
         }
@@ -189,12 +195,10 @@ namespace Game323.Tests
             Find<TextBox>(game, "Convert1").Text = "300";
             Click(game, "NextDay");
             Click(game, "Converting");
-            double usdK = double.Parse(Regex.Match(Text(game, "KursUsd"), "= (.*) RUB").Groups[1].Value);
-            Assert.Equal(Math.Round(300 / usdK, 8) + " USD", Text(game, "USDtxt"));
+            Assert.Equal(Math.Round(300 / Kurs(game, "KursUsd"), 8) + " USD", Text(game, "USDtxt"));
             Find<CheckBox>(game, "EURg2").Checked = true;
             Click(game, "Converting");
-            double eurK = double.Parse(Regex.Match(Text(game, "KursEUR"), "= (.*) RUB").Groups[1].Value);
-            Assert.Equal(Math.Round(300 / eurK, 8) + " EUR", Text(game, "EURtxt"));
+            Assert.Equal(Math.Round(300 / Kurs(game, "KursEUR"), 8) + " EUR", Text(game, "EURtxt"));
             Assert.Equal("401 RUB", Text(game, "RUBtxt"));
         }
 
