@@ -53,20 +53,6 @@ namespace Game323
 
         private double STR;
 
-        private string RUBstr;
-        private string USDstr;
-        private string EURstr;
-        private string BTCstr;
-        private string ETHstr;
-        private string BNBstr;
-        private string rubKstr;
-        private string usdKstr;
-        private string eurKstr;
-        private string btcKstr;
-        private string ethKstr;
-        private string bnbKstr;
-        private string FermsStr;
-        private string DayStr;
         private string Names;
         public Form2()
         {
@@ -2487,23 +2473,6 @@ namespace Game323
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            RUBstr = System.Convert.ToString(RUB);
-            USDstr = System.Convert.ToString(USD);
-            EURstr = System.Convert.ToString(EUR);
-            BNBstr = System.Convert.ToString(BNB);
-            ETHstr = System.Convert.ToString(ETH);
-            BTCstr = System.Convert.ToString(BTC);
-            rubKstr = System.Convert.ToString(rubK);
-            usdKstr = System.Convert.ToString(usdK);
-            eurKstr = System.Convert.ToString(eurK);
-            bnbKstr = System.Convert.ToString(bnbK);
-            ethKstr = System.Convert.ToString(ethK);
-            btcKstr = System.Convert.ToString(btcK);
-            DayStr = System.Convert.ToString(Day);
-            FermsStr = System.Convert.ToString(Ferms);
-
-
-
             try
             {
                 StreamWriter sw = new StreamWriter(FileNames + Names + ".txt", false, Encoding.Default);
