@@ -32,7 +32,6 @@ namespace Game323
         private int a;
          private double rub, usd, eur, btc, eth, bnb;
         private string line;
-        private string line2;
         private double MineUSD;
         private double MineEUR;
         private double MineBNB;
@@ -2275,8 +2274,7 @@ namespace Game323
                     try
                     {
                         //Считываем первую строку
-                        line2 = sr1.ReadLine();
-                        Names = line2;
+                        Names = sr1.ReadLine();
                     }
                     catch { };
                 }
