@@ -29,7 +29,7 @@ namespace Game323
         private int Ferms = 0;
         private int Day = 0;
         private string FileNames = "SaveKrizis";
-        private int a;
+        private int Quantity;
          private double rub, usd, eur, btc, eth, bnb;
         private string line;
         private double MineUSD;
@@ -237,7 +237,7 @@ namespace Game323
         {
             try
             {
-                a = int.Parse(textBox2.Text);
+                Quantity = int.Parse(textBox2.Text);
             }
             catch
             {
@@ -379,32 +379,32 @@ namespace Game323
         {
             if (comboBox2.Text == "1")
             {
-                Sale = 30000 * a;
+                Sale = 30000 * Quantity;
                 textBox1.Text = Sale + "RUB";
             }
             else if (comboBox2.Text == "2")
             {
-                Sale = 55000 * a;
+                Sale = 55000 * Quantity;
                 textBox1.Text = Sale + "RUB";
             }
             else if (comboBox2.Text == "3")
             {
-                Sale = 110000 * a;
+                Sale = 110000 * Quantity;
                 textBox1.Text = Sale + "RUB";
             }
             else if (comboBox2.Text == "4")
             {
-                Sale = 150000 * a;
+                Sale = 150000 * Quantity;
                 textBox1.Text = Sale + "RUB";
             }
             else if (comboBox2.Text == "5")
             {
-                Sale = 200000 * a;
+                Sale = 200000 * Quantity;
                 textBox1.Text = Sale + "RUB";
             }
             else if (comboBox2.Text == "6")
             {
-                Sale = 290000L * a;
+                Sale = 290000L * Quantity;
                 textBox1.Text = Sale + "RUB";
             }
             else
@@ -431,13 +431,13 @@ namespace Game323
         private void BuyButton_Click(object sender, EventArgs e)
         {
 
-            if (a <= 9999)
+            if (Quantity <= 9999)
             {
-                if (a >= 1)
+                if (Quantity >= 1)
                 {
                     if (comboBox2.Text == "1")
                     {
-                        Sale = 30000 * a;
+                        Sale = 30000 * Quantity;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -447,8 +447,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineUSD = MineUSD + (Mine / usdK) * a;
-                                Ferms = Ferms + a;
+                                MineUSD = MineUSD + (Mine / usdK) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -466,8 +466,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineEUR = MineEUR + (Mine / eurK) * a;
-                                Ferms = Ferms + a;
+                                MineEUR = MineEUR + (Mine / eurK) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -485,8 +485,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBNB = MineBNB + (Mine / bnbK) * a;
-                                Ferms = Ferms + a;
+                                MineBNB = MineBNB + (Mine / bnbK) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -504,8 +504,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineETH = MineETH + (Mine / ethK) * a;
-                                Ferms = Ferms + a;
+                                MineETH = MineETH + (Mine / ethK) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -523,8 +523,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBTC = MineBTC + (Mine / btcK) * a;
-                                Ferms = Ferms + a;
+                                MineBTC = MineBTC + (Mine / btcK) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -540,7 +540,7 @@ namespace Game323
                     }
                     else if (comboBox2.Text == "2")
                     {
-                        Sale = 55000 * a;
+                        Sale = 55000 * Quantity;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -550,8 +550,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineUSD = MineUSD + ((Mine / usdK) * 2.2) * a;
-                                Ferms = Ferms + a;
+                                MineUSD = MineUSD + ((Mine / usdK) * 2.2) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -569,8 +569,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineEUR = MineEUR + ((Mine / eurK) * 2.2) * a;
-                                Ferms = Ferms + a;
+                                MineEUR = MineEUR + ((Mine / eurK) * 2.2) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -588,8 +588,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBNB = MineBNB + ((Mine / bnbK) * 2.2) * a;
-                                Ferms = Ferms + a;
+                                MineBNB = MineBNB + ((Mine / bnbK) * 2.2) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -607,8 +607,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineETH = MineETH + ((Mine / ethK) * 2.2) * a;
-                                Ferms = Ferms + a;
+                                MineETH = MineETH + ((Mine / ethK) * 2.2) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -626,8 +626,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBTC = MineBTC + ((Mine / btcK) * 2.2) * a;
-                                Ferms = Ferms + a;
+                                MineBTC = MineBTC + ((Mine / btcK) * 2.2) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -643,7 +643,7 @@ namespace Game323
                     }
                     else if (comboBox2.Text == "3")
                     {
-                        Sale = 110000 * a;
+                        Sale = 110000 * Quantity;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -653,8 +653,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineUSD = MineUSD + ((Mine / usdK) * 4.5) * a;
-                                Ferms = Ferms + a;
+                                MineUSD = MineUSD + ((Mine / usdK) * 4.5) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -672,8 +672,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineEUR = MineEUR + ((Mine / eurK) * 4.5) * a;
-                                Ferms = Ferms + a;
+                                MineEUR = MineEUR + ((Mine / eurK) * 4.5) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -691,8 +691,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBNB = MineBNB + ((Mine / bnbK) * 4.5) * a;
-                                Ferms = Ferms + a;
+                                MineBNB = MineBNB + ((Mine / bnbK) * 4.5) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -710,8 +710,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineETH = MineETH + ((Mine / ethK) * 4.5) * a;
-                                Ferms = Ferms + a;
+                                MineETH = MineETH + ((Mine / ethK) * 4.5) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -729,8 +729,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBTC = MineBTC + ((Mine / btcK) * 4.5) * a;
-                                Ferms = Ferms + a;
+                                MineBTC = MineBTC + ((Mine / btcK) * 4.5) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -746,7 +746,7 @@ namespace Game323
                     }
                     else if (comboBox2.Text == "4")
                     {
-                        Sale = 150000 * a;
+                        Sale = 150000 * Quantity;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -756,8 +756,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineUSD = MineUSD + ((Mine / usdK) * 6) * a;
-                                Ferms = Ferms + a;
+                                MineUSD = MineUSD + ((Mine / usdK) * 6) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -775,8 +775,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineEUR = MineEUR + ((Mine / eurK) * 6) * a;
-                                Ferms = Ferms + a;
+                                MineEUR = MineEUR + ((Mine / eurK) * 6) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -794,8 +794,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBNB = MineBNB + ((Mine / bnbK) * 6) * a;
-                                Ferms = Ferms + a;
+                                MineBNB = MineBNB + ((Mine / bnbK) * 6) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -813,8 +813,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineETH = MineETH + ((Mine / ethK) * 6) * a;
-                                Ferms = Ferms + a;
+                                MineETH = MineETH + ((Mine / ethK) * 6) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -832,8 +832,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBTC = MineBTC + ((Mine / btcK) * 6) * a;
-                                Ferms = Ferms + a;
+                                MineBTC = MineBTC + ((Mine / btcK) * 6) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -849,7 +849,7 @@ namespace Game323
                     }
                     else if (comboBox2.Text == "5")
                     {
-                        Sale = 200000 * a;
+                        Sale = 200000 * Quantity;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -859,8 +859,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineUSD = MineUSD + ((Mine / usdK) * 8) * a;
-                                Ferms = Ferms + a;
+                                MineUSD = MineUSD + ((Mine / usdK) * 8) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -878,8 +878,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineEUR = MineEUR + ((Mine / eurK) * 8) * a;
-                                Ferms = Ferms + a;
+                                MineEUR = MineEUR + ((Mine / eurK) * 8) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -897,8 +897,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBNB = MineBNB + ((Mine / bnbK) * 8) * a;
-                                Ferms = Ferms + a;
+                                MineBNB = MineBNB + ((Mine / bnbK) * 8) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -916,8 +916,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineETH = MineETH + ((Mine / ethK) * 8) * a;
-                                Ferms = Ferms + a;
+                                MineETH = MineETH + ((Mine / ethK) * 8) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -935,8 +935,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBTC = MineBTC + ((Mine / btcK) * 8) * a;
-                                Ferms = Ferms + a;
+                                MineBTC = MineBTC + ((Mine / btcK) * 8) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -952,7 +952,7 @@ namespace Game323
                     }
                     else if (comboBox2.Text == "6")
                     {
-                        Sale = 290000L * a;
+                        Sale = 290000L * Quantity;
                         if (comboBox1.Text == "USD")
                         {
                             if (RUB < Sale)
@@ -962,8 +962,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineUSD = MineUSD + ((Mine / usdK) * 10) * a;
-                                Ferms = Ferms + a;
+                                MineUSD = MineUSD + ((Mine / usdK) * 10) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -981,8 +981,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineEUR = MineEUR + ((Mine / eurK) * 10) * a;
-                                Ferms = Ferms + a;
+                                MineEUR = MineEUR + ((Mine / eurK) * 10) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -1000,8 +1000,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBNB = MineBNB + ((Mine / bnbK) * 10) * a;
-                                Ferms = Ferms + a;
+                                MineBNB = MineBNB + ((Mine / bnbK) * 10) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -1019,8 +1019,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineETH = MineETH + ((Mine / ethK) * 10) * a;
-                                Ferms = Ferms + a;
+                                MineETH = MineETH + ((Mine / ethK) * 10) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -1038,8 +1038,8 @@ namespace Game323
                             else
                             {
                                 RUB = RUB - Sale;
-                                MineBTC = MineBTC + ((Mine / btcK) * 10) * a;
-                                Ferms = Ferms + a;
+                                MineBTC = MineBTC + ((Mine / btcK) * 10) * Quantity;
+                                Ferms = Ferms + Quantity;
                                 RUBtxt.Text = RUB + " RUB";
                                 USDtxt.Text = USD + " USD";
                                 EURtxt.Text = EUR + " EUR";
@@ -1063,7 +1063,7 @@ namespace Game323
                     MessageBox.Show("Введите правильные данные!");
                 }
             }
-            else if (a >= 10000)
+            else if (Quantity >= 10000)
             {
                 MessageBox.Show("Слишком большое колличество!");
             }
