@@ -50,7 +50,7 @@ namespace Game323
         private int KursRnd4;
         private int KursRnd5;
 
-        private double STR;
+        private double Amount;
 
         private string Names;
         public Form2()
@@ -1214,7 +1214,7 @@ namespace Game323
 
                 try
                 {
-                    STR = float.Parse(Convert1.Text);
+                    Amount = float.Parse(Convert1.Text);
                 }
                 catch
                 {
@@ -1226,27 +1226,27 @@ namespace Game323
                     if (USDg2.Checked)
                     {
 
-                        usd = STR / usdK;
+                        usd = Amount / usdK;
                         Convert2.Text = usd.ToString();
                     }
                     if (EURg2.Checked)
                     {
-                        eur = STR / eurK;
+                        eur = Amount / eurK;
                         Convert2.Text = eur.ToString();
                     }
                     if (BTCg2.Checked)
                     {
-                        btc = STR / btcK;
+                        btc = Amount / btcK;
                         Convert2.Text = btc.ToString();
                     }
                     if (ETHg2.Checked)
                     {
-                        eth = STR / ethK;
+                        eth = Amount / ethK;
                         Convert2.Text = eth.ToString();
                     }
                     if (BNBg2.Checked)
                     {
-                        bnb = STR / bnbK;
+                        bnb = Amount / bnbK;
                         Convert2.Text = bnb.ToString();
                     }
 
@@ -1256,27 +1256,27 @@ namespace Game323
                     if (RUBg2.Checked)
                     {
 
-                        rub = STR * usdK;
+                        rub = Amount * usdK;
                         Convert2.Text = rub.ToString();
                     }
                     if (EURg2.Checked)
                     {
-                        eur = STR / eurK * usdK;
+                        eur = Amount / eurK * usdK;
                         Convert2.Text = eur.ToString();
                     }
                     if (BTCg2.Checked)
                     {
-                        btc = STR / btcK * usdK;
+                        btc = Amount / btcK * usdK;
                         Convert2.Text = btc.ToString();
                     }
                     if (ETHg2.Checked)
                     {
-                        eth = STR / ethK * usdK;
+                        eth = Amount / ethK * usdK;
                         Convert2.Text = eth.ToString();
                     }
                     if (BNBg2.Checked)
                     {
-                        bnb = STR / bnbK * usdK;
+                        bnb = Amount / bnbK * usdK;
                         Convert2.Text = bnb.ToString();
                     }
                 }
@@ -1285,27 +1285,27 @@ namespace Game323
                     if (RUBg2.Checked)
                     {
 
-                        rub = STR * eurK;
+                        rub = Amount * eurK;
                         Convert2.Text = rub.ToString();
                     }
                     if (USDg2.Checked)
                     {
-                        usd = STR / usdK * eurK;
+                        usd = Amount / usdK * eurK;
                         Convert2.Text = usd.ToString();
                     }
                     if (BTCg2.Checked)
                     {
-                        btc = STR / btcK * eurK;
+                        btc = Amount / btcK * eurK;
                         Convert2.Text = btc.ToString();
                     }
                     if (ETHg2.Checked)
                     {
-                        eth = STR / ethK * eurK;
+                        eth = Amount / ethK * eurK;
                         Convert2.Text = eth.ToString();
                     }
                     if (BNBg2.Checked)
                     {
-                        bnb = STR / bnbK * eurK;
+                        bnb = Amount / bnbK * eurK;
                         Convert2.Text = bnb.ToString();
                     }
                 }
@@ -1314,27 +1314,27 @@ namespace Game323
                     if (RUBg2.Checked)
                     {
 
-                        rub = STR * rubK * btcK;
+                        rub = Amount * rubK * btcK;
                         Convert2.Text = rub.ToString();
                     }
                     if (USDg2.Checked)
                     {
-                        usd = STR / usdK * btcK;
+                        usd = Amount / usdK * btcK;
                         Convert2.Text = usd.ToString();
                     }
                     if (EURg2.Checked)
                     {
-                        eur = STR / eurK * btcK;
+                        eur = Amount / eurK * btcK;
                         Convert2.Text = eur.ToString();
                     }
                     if (ETHg2.Checked)
                     {
-                        eth = STR / ethK * btcK;
+                        eth = Amount / ethK * btcK;
                         Convert2.Text = eth.ToString();
                     }
                     if (BNBg2.Checked)
                     {
-                        bnb = STR / bnbK * btcK;
+                        bnb = Amount / bnbK * btcK;
                         Convert2.Text = bnb.ToString();
                     }
                 }
@@ -1343,27 +1343,27 @@ namespace Game323
                     if (RUBg2.Checked)
                     {
 
-                        rub = STR * rubK * ethK;
+                        rub = Amount * rubK * ethK;
                         Convert2.Text = rub.ToString();
                     }
                     if (USDg2.Checked)
                     {
-                        usd = STR / usdK * ethK;
+                        usd = Amount / usdK * ethK;
                         Convert2.Text = usd.ToString();
                     }
                     if (EURg2.Checked)
                     {
-                        eur = STR / eurK * ethK;
+                        eur = Amount / eurK * ethK;
                         Convert2.Text = eur.ToString();
                     }
                     if (BTCg2.Checked)
                     {
-                        btc = STR / btcK * ethK;
+                        btc = Amount / btcK * ethK;
                         Convert2.Text = btc.ToString();
                     }
                     if (BNBg2.Checked)
                     {
-                        bnb = STR / bnbK * ethK;
+                        bnb = Amount / bnbK * ethK;
                         Convert2.Text = bnb.ToString();
                     }
                 }
@@ -1372,27 +1372,27 @@ namespace Game323
                     if (RUBg2.Checked)
                     {
 
-                        rub = STR * rubK * bnbK;
+                        rub = Amount * rubK * bnbK;
                         Convert2.Text = rub.ToString();
                     }
                     if (USDg2.Checked)
                     {
-                        usd = STR / usdK * bnbK;
+                        usd = Amount / usdK * bnbK;
                         Convert2.Text = usd.ToString();
                     }
                     if (EURg2.Checked)
                     {
-                        eur = STR / eurK * bnbK;
+                        eur = Amount / eurK * bnbK;
                         Convert2.Text = eur.ToString();
                     }
                     if (BTCg2.Checked)
                     {
-                        btc = STR / btcK * bnbK;
+                        btc = Amount / btcK * bnbK;
                         Convert2.Text = btc.ToString();
                     }
                     if (ETHg2.Checked)
                     {
-                        eth = STR / ethK * bnbK;
+                        eth = Amount / ethK * bnbK;
                         Convert2.Text = eth.ToString();
                     }
                 }
@@ -1450,13 +1450,13 @@ namespace Game323
 
                 if (BNBg2.Checked == true)
                 {
-                    if (RUB < STR)
+                    if (RUB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        RUB = RUB - STR;
+                        RUB = RUB - Amount;
                         BNB = BNB + bnb;
 
                         USD = Math.Round(USD, 8);
@@ -1469,21 +1469,21 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         bnb = Math.Round(bnb, 8);
-                        StoryText.Text = STR + " RUB -> " + bnb + " BNB. Kurs BNB: " + bnbK;
+                        StoryText.Text = Amount + " RUB -> " + bnb + " BNB. Kurs BNB: " + bnbK;
                     }
                 }
                 if (BTCg2.Checked == true)
                 {
-                    if (RUB < STR)
+                    if (RUB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        RUB = RUB - STR;
+                        RUB = RUB - Amount;
                         BTC = BTC + btc;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1494,21 +1494,21 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         btc = Math.Round(btc, 8);
-                        StoryText.Text = STR + " RUB -> " + btc + " BTC. Kurs BTC: " + btcK;
+                        StoryText.Text = Amount + " RUB -> " + btc + " BTC. Kurs BTC: " + btcK;
                     }
                 }
                 if (ETHg2.Checked == true)
                 {
-                    if (RUB <= STR - 1)
+                    if (RUB <= Amount - 1)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        RUB = RUB - STR;
+                        RUB = RUB - Amount;
                         ETH = ETH + eth;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1521,21 +1521,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eth = Math.Round(eth, 8);
-                        StoryText.Text = STR + " RUB -> " + eth + " ETH. Kurs ETH: " + ethK;
+                        StoryText.Text = Amount + " RUB -> " + eth + " ETH. Kurs ETH: " + ethK;
                     }
                 }
                 if (USDg2.Checked == true)
                 {
-                    if (RUB < STR)
+                    if (RUB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        RUB = RUB - STR;
+                        RUB = RUB - Amount;
                         USD = USD + usd;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1543,10 +1543,10 @@ namespace Game323
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         usd = Math.Round(usd, 8);
-                        StoryText.Text = STR + " RUB -> " + usd + " USD. Kurs USD: " + usdK;
+                        StoryText.Text = Amount + " RUB -> " + usd + " USD. Kurs USD: " + usdK;
                     }
                 }
                 if (RUBg2.Checked == true)
@@ -1555,13 +1555,13 @@ namespace Game323
                 }
                 if (EURg2.Checked == true)
                 {
-                    if (RUB < STR)
+                    if (RUB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        RUB = RUB - STR;
+                        RUB = RUB - Amount;
                         EUR = EUR + eur;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1569,10 +1569,10 @@ namespace Game323
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eur = Math.Round(eur, 8);
-                        StoryText.Text = STR + " RUB -> " + eur + " EUR. Kurs EUR: " + eurK;
+                        StoryText.Text = Amount + " RUB -> " + eur + " EUR. Kurs EUR: " + eurK;
 
                     }
                 }
@@ -1582,13 +1582,13 @@ namespace Game323
             {
                 if (BNBg2.Checked == true)
                 {
-                    if (USD < STR)
+                    if (USD < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        USD = USD - STR;
+                        USD = USD - Amount;
                         BNB = BNB + bnb;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1602,21 +1602,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         bnb = Math.Round(bnb, 8);
-                        StoryText.Text = STR + " USD -> " + bnb + " BNB. Kurs BNB: " + bnbK;
+                        StoryText.Text = Amount + " USD -> " + bnb + " BNB. Kurs BNB: " + bnbK;
                     }
                 }
                 if (ETHg2.Checked == true)
                 {
-                    if (USD < STR)
+                    if (USD < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        USD = USD - STR;
+                        USD = USD - Amount;
                         ETH = ETH + eth;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1629,21 +1629,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eth = Math.Round(eth, 8);
-                        StoryText.Text = STR + " USD -> " + eth + " ETH. Kurs ETH: " + ethK;
+                        StoryText.Text = Amount + " USD -> " + eth + " ETH. Kurs ETH: " + ethK;
                     }
                 }
                 if (BTCg2.Checked == true)
                 {
-                    if (USD < STR)
+                    if (USD < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        USD = USD - STR;
+                        USD = USD - Amount;
                         BTC = BTC + btc;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1654,21 +1654,21 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         btc = Math.Round(btc, 8);
-                        StoryText.Text = STR + " USD -> " + btc + " BTC. Kurs BTC: " + btcK;
+                        StoryText.Text = Amount + " USD -> " + btc + " BTC. Kurs BTC: " + btcK;
                     }
                 }
                 if (RUBg2.Checked == true)
                 {
-                    if (USD < STR)
+                    if (USD < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        USD = USD - STR;
+                        USD = USD - Amount;
                         RUB = RUB + rub;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1676,10 +1676,10 @@ namespace Game323
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         rub = Math.Round(rub, 8);
-                        StoryText.Text = STR + " USD -> " + rub + " RUB. Kurs USD: " + usdK;
+                        StoryText.Text = Amount + " USD -> " + rub + " RUB. Kurs USD: " + usdK;
                     }
                 }
                 if (USDg2.Checked == true)
@@ -1688,13 +1688,13 @@ namespace Game323
                 }
                 if (EURg2.Checked == true)
                 {
-                    if (USD < STR)
+                    if (USD < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        USD = USD - STR;
+                        USD = USD - Amount;
                         EUR = EUR + eur;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1702,10 +1702,10 @@ namespace Game323
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eur = Math.Round(eur, 8);
-                        StoryText.Text = STR + " USD -> " + eur + " EUR. Kurs EUR: " + eurK;
+                        StoryText.Text = Amount + " USD -> " + eur + " EUR. Kurs EUR: " + eurK;
                     }
                 }
             }
@@ -1714,13 +1714,13 @@ namespace Game323
             {
                 if (BNBg2.Checked == true)
                 {
-                    if (EUR < STR)
+                    if (EUR < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        EUR = EUR - STR;
+                        EUR = EUR - Amount;
                         BNB = BNB + bnb;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1733,21 +1733,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         bnb = Math.Round(bnb, 8);
-                        StoryText.Text = STR + " EUR -> " + bnb + " BNB. Kurs BNB: " + bnbK;
+                        StoryText.Text = Amount + " EUR -> " + bnb + " BNB. Kurs BNB: " + bnbK;
                     }
                 }
                 if (ETHg2.Checked == true)
                 {
-                    if (EUR < STR)
+                    if (EUR < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        EUR = EUR - STR;
+                        EUR = EUR - Amount;
                         ETH = ETH + eth;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1760,21 +1760,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eth = Math.Round(eth, 8);
-                        StoryText.Text = STR + " EUR -> " + eth + " ETH. Kurs ETH: " + ethK;
+                        StoryText.Text = Amount + " EUR -> " + eth + " ETH. Kurs ETH: " + ethK;
                     }
                 }
                 if (RUBg2.Checked == true)
                 {
-                    if (EUR < STR)
+                    if (EUR < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        EUR = EUR - STR;
+                        EUR = EUR - Amount;
                         RUB = RUB + rub;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1782,10 +1782,10 @@ namespace Game323
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         rub = Math.Round(rub, 8);
-                        StoryText.Text = STR + " EUR -> " + rub + " RUB. Kurs EUR: " + eurK;
+                        StoryText.Text = Amount + " EUR -> " + rub + " RUB. Kurs EUR: " + eurK;
                     }
                 }
                 if (EURg2.Checked == true)
@@ -1794,13 +1794,13 @@ namespace Game323
                 }
                 if (USDg2.Checked == true)
                 {
-                    if (EUR < STR)
+                    if (EUR < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        EUR = EUR - STR;
+                        EUR = EUR - Amount;
                         USD = USD + usd;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1808,21 +1808,21 @@ namespace Game323
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         usd = Math.Round(usd, 8);
-                        StoryText.Text = STR + " EUR -> " + usd + " USD. Kurs USD: " + usdK;
+                        StoryText.Text = Amount + " EUR -> " + usd + " USD. Kurs USD: " + usdK;
                     }
                 }
                 if (BTCg2.Checked == true)
                 {
-                    if (EUR < STR)
+                    if (EUR < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        EUR = EUR - STR;
+                        EUR = EUR - Amount;
                         BTC = BTC + btc;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1833,10 +1833,10 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         btc = Math.Round(btc, 8);
-                        StoryText.Text = STR + " EUR -> " + btc + " BTC. Kurs BTC: " + btcK;
+                        StoryText.Text = Amount + " EUR -> " + btc + " BTC. Kurs BTC: " + btcK;
                     }
                 }
             }
@@ -1845,13 +1845,13 @@ namespace Game323
             {
                 if (BNBg2.Checked == true)
                 {
-                    if (BTC < STR)
+                    if (BTC < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BTC = BTC - STR;
+                        BTC = BTC - Amount;
                         BNB = BNB + bnb;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1865,21 +1865,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         bnb = Math.Round(bnb, 8);
-                        StoryText.Text = STR + " BTC -> " + bnb + " BNB. Kurs BNB: " + bnbK;
+                        StoryText.Text = Amount + " BTC -> " + bnb + " BNB. Kurs BNB: " + bnbK;
                     }
                 }
                 if (ETHg2.Checked == true)
                 {
-                    if (BTC < STR)
+                    if (BTC < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BTC = BTC - STR;
+                        BTC = BTC - Amount;
                         ETH = ETH + eth;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1892,21 +1892,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eth = Math.Round(eth, 8);
-                        StoryText.Text = STR + " BTC -> " + eth + " ETH. Kurs ETH: " + ethK;
+                        StoryText.Text = Amount + " BTC -> " + eth + " ETH. Kurs ETH: " + ethK;
                     }
                 }
                 if (RUBg2.Checked == true)
                 {
-                    if (BTC < STR)
+                    if (BTC < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BTC = BTC - STR;
+                        BTC = BTC - Amount;
                         RUB = RUB + rub;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1917,10 +1917,10 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         rub = Math.Round(rub, 8);
-                        StoryText.Text = STR + " BTC -> " + rub + " RUB. Kurs BTC: " + btcK;
+                        StoryText.Text = Amount + " BTC -> " + rub + " RUB. Kurs BTC: " + btcK;
                     }
                 }
                 if (BTCg2.Checked == true)
@@ -1929,13 +1929,13 @@ namespace Game323
                 }
                 if (USDg2.Checked == true)
                 {
-                    if (BTC < STR)
+                    if (BTC < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BTC = BTC - STR;
+                        BTC = BTC - Amount;
                         USD = USD + usd;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1945,21 +1945,21 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         usd = Math.Round(usd, 8);
-                        StoryText.Text = STR + " BTC -> " + usd + " USD. Kurs USD: " + usdK;
+                        StoryText.Text = Amount + " BTC -> " + usd + " USD. Kurs USD: " + usdK;
                     }
                 }
                 if (EURg2.Checked == true)
                 {
-                    if (BTC < STR)
+                    if (BTC < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BTC = BTC - STR;
+                        BTC = BTC - Amount;
                         EUR = EUR + eur;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -1970,10 +1970,10 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eur = Math.Round(eur, 8);
-                        StoryText.Text = STR + " BTC -> " + eur + " EUR. Kurs EUR: " + eurK;
+                        StoryText.Text = Amount + " BTC -> " + eur + " EUR. Kurs EUR: " + eurK;
                     }
                 }
             }
@@ -1982,13 +1982,13 @@ namespace Game323
             {
                 if (BNBg2.Checked == true)
                 {
-                    if (ETH < STR)
+                    if (ETH < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        ETH = ETH - STR;
+                        ETH = ETH - Amount;
                         BNB = BNB + bnb;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2001,21 +2001,21 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         bnb = Math.Round(bnb, 8);
-                        StoryText.Text = STR + " ETH -> " + bnb + " BNB. Kurs BNB: " + bnbK;
+                        StoryText.Text = Amount + " ETH -> " + bnb + " BNB. Kurs BNB: " + bnbK;
                     }
                 }
                 if (RUBg2.Checked == true)
                 {
-                    if (ETH < STR)
+                    if (ETH < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        ETH = ETH - STR;
+                        ETH = ETH - Amount;
                         RUB = RUB + rub;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2027,10 +2027,10 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         rub = Math.Round(rub, 8);
-                        StoryText.Text = STR + " ETH -> " + rub + " RUB. Kurs ETH: " + ethK;
+                        StoryText.Text = Amount + " ETH -> " + rub + " RUB. Kurs ETH: " + ethK;
                     }
                 }
                 if (ETHg2.Checked == true)
@@ -2039,13 +2039,13 @@ namespace Game323
                 }
                 if (USDg2.Checked == true)
                 {
-                    if (ETH < STR)
+                    if (ETH < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        ETH = ETH - STR;
+                        ETH = ETH - Amount;
                         USD = USD + usd;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2057,21 +2057,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         usd = Math.Round(usd, 8);
-                        StoryText.Text = STR + " ETH -> " + usd + " USD. Kurs USD: " + usdK;
+                        StoryText.Text = Amount + " ETH -> " + usd + " USD. Kurs USD: " + usdK;
                     }
                 }
                 if (EURg2.Checked == true)
                 {
-                    if (ETH < STR)
+                    if (ETH < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        ETH = ETH - STR;
+                        ETH = ETH - Amount;
                         EUR = EUR + eur;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2083,21 +2083,21 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eur = Math.Round(eur, 8);
-                        StoryText.Text = STR + " ETH -> " + eur + " EUR. Kurs EUR: " + eurK;
+                        StoryText.Text = Amount + " ETH -> " + eur + " EUR. Kurs EUR: " + eurK;
                     }
                 }
                 if (BTCg2.Checked == true)
                 {
-                    if (ETH < STR)
+                    if (ETH < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        ETH = ETH - STR;
+                        ETH = ETH - Amount;
                         BTC = BTC + btc;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2110,10 +2110,10 @@ namespace Game323
                         EURtxt.Text = EUR + " EUR";
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         btc = Math.Round(btc, 8);
-                        StoryText.Text = STR + " ETH -> " + btc + " BTC. Kurs BTC: " + btcK;
+                        StoryText.Text = Amount + " ETH -> " + btc + " BTC. Kurs BTC: " + btcK;
                     }
                 }
             }
@@ -2122,13 +2122,13 @@ namespace Game323
             {
                 if (ETHg2.Checked == true)
                 {
-                    if (BNB < STR)
+                    if (BNB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BNB = BNB - STR;
+                        BNB = BNB - Amount;
                         ETH = ETH + eth;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2136,27 +2136,27 @@ namespace Game323
                         BTC = Math.Round(BTC, 8);
                         ETH = Math.Round(ETH, 8);
                         BNB = Math.Round(BNB, 8);
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         BNBtxt.Text = BNB + " BNB";
                         RUBtxt.Text = RUB + " RUB";
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eth = Math.Round(eth, 8);
-                        StoryText.Text = STR + " BNB -> " + eth + " ETH. Kurs ETH: " + ethK;
+                        StoryText.Text = Amount + " BNB -> " + eth + " ETH. Kurs ETH: " + ethK;
                     }
                 }
                 if (RUBg2.Checked == true)
                 {
-                    if (BNB < STR)
+                    if (BNB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BNB = BNB - STR;
+                        BNB = BNB - Amount;
                         RUB = RUB + rub;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2169,10 +2169,10 @@ namespace Game323
                         USDtxt.Text = USD + " USD";
                         EURtxt.Text = EUR + " EUR";
                         ETHtxt.Text = ETH + " ETH";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         rub = Math.Round(rub, 8);
-                        StoryText.Text = STR + " BNB -> " + rub + " RUB. Kurs BNB: " + bnbK;
+                        StoryText.Text = Amount + " BNB -> " + rub + " RUB. Kurs BNB: " + bnbK;
                     }
                 }
                 if (BNBg2.Checked == true)
@@ -2181,13 +2181,13 @@ namespace Game323
                 }
                 if (USDg2.Checked == true)
                 {
-                    if (BNB < STR)
+                    if (BNB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BNB = BNB - STR;
+                        BNB = BNB - Amount;
                         USD = USD + usd;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2200,21 +2200,21 @@ namespace Game323
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
                         BNBtxt.Text = BNB + " BNB";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         usd = Math.Round(usd, 8);
-                        StoryText.Text = STR + " BNB -> " + usd + " USD. Kurs USD: " + usdK;
+                        StoryText.Text = Amount + " BNB -> " + usd + " USD. Kurs USD: " + usdK;
                     }
                 }
                 if (EURg2.Checked == true)
                 {
-                    if (BNB < STR)
+                    if (BNB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BNB = BNB - STR;
+                        BNB = BNB - Amount;
                         EUR = EUR + eur;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2227,21 +2227,21 @@ namespace Game323
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
                         BNBtxt.Text = BNB + " BNB";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         eur = Math.Round(eur, 8);
-                        StoryText.Text = STR + " BNB -> " + eur + " EUR. Kurs EUR: " + eurK;
+                        StoryText.Text = Amount + " BNB -> " + eur + " EUR. Kurs EUR: " + eurK;
                     }
                 }
                 if (BTCg2.Checked == true)
                 {
-                    if (BNB < STR)
+                    if (BNB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }
                     else
                     {
-                        BNB = BNB - STR;
+                        BNB = BNB - Amount;
                         BTC = BTC + btc;
                         USD = Math.Round(USD, 8);
                         EUR = Math.Round(EUR, 8);
@@ -2255,10 +2255,10 @@ namespace Game323
                         BTCtxt.Text = BTC + " BTC";
                         ETHtxt.Text = ETH + " ETH";
                         BNBtxt.Text = BNB + " BNB";
-                        STR = Math.Round(STR, 8);
+                        Amount = Math.Round(Amount, 8);
                         StoryText.Show();
                         btc = Math.Round(btc, 8);
-                        StoryText.Text = STR + " BNB -> " + btc + " BTC. Kurs BTC: " + btcK;
+                        StoryText.Text = Amount + " BNB -> " + btc + " BTC. Kurs BTC: " + btcK;
 
                     }
                 }
