@@ -2265,7 +2265,7 @@ namespace Game323
             }
 
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form2_Load(object sender, EventArgs e)
         {
             try
             {
@@ -2469,7 +2469,7 @@ namespace Game323
             }
         }
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
