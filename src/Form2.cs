@@ -241,7 +241,7 @@ namespace Game323
             }
             catch
             {
-
+                Quantity = 0;
             }
         }
 

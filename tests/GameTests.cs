@@ -245,6 +245,8 @@ namespace Game323.Tests
             Assert.Equal("Введите правильные данные!", Message(game, "BuyButton"));
             Buy(game, "1", "1", "USD");
             Assert.Equal("Недостаточно средств!", Message(game, "BuyButton"));
+            Buy(game, "", "1", "USD");
+            Assert.Equal("Введите правильные данные!", Message(game, "BuyButton"));
             Buy(game, "7406", "6", "USD");
             Assert.Equal("Недостаточно средств!", Message(game, "BuyButton"));
             Assert.Equal("1000 RUB", Text(game, "RUBtxt"));
