@@ -1214,11 +1214,11 @@ namespace Game323
 
                 try
                 {
-                    Amount = float.Parse(Convert1.Text);
+                    Amount = Math.Max(0, float.Parse(Convert1.Text));
                 }
                 catch
                 {
-
+                    Amount = 0;
                 }
 
                 if (RUBg1.Checked)
@@ -1502,7 +1502,7 @@ namespace Game323
                 }
                 if (ETHg2.Checked == true)
                 {
-                    if (RUB <= Amount - 1)
+                    if (RUB < Amount)
                     {
                         MessageBox.Show("Недостаточно средств!");
                     }

@@ -183,6 +183,18 @@ namespace Game323.Tests
             Assert.Equal("700 RUB -> 10 USD. Kurs USD: 70", Text(game, "StoryText"));
             Assert.Equal("Недостаточно средств!", Message(game, "Converting"));
             Assert.Equal("300 RUB", Text(game, "RUBtxt"));
+            Find<TextBox>(game, "Convert1").Text = "70";
+            Find<TextBox>(game, "Convert1").Text = "7x";
+            Click(game, "Converting");
+            Assert.Equal("300 RUB", Text(game, "RUBtxt"));
+            Find<TextBox>(game, "Convert1").Text = "-700";
+            Click(game, "Converting");
+            Assert.Equal("300 RUB", Text(game, "RUBtxt"));
+            Assert.Equal("10 USD", Text(game, "USDtxt"));
+            Find<CheckBox>(game, "ETHg2").Checked = true;
+            Find<TextBox>(game, "Convert1").Text = 300.5.ToString();
+            Assert.Equal("Недостаточно средств!", Message(game, "Converting"));
+            Assert.Equal("300 RUB", Text(game, "RUBtxt"));
             Find<CheckBox>(game, "RUBg2").Checked = true;
             Assert.False(Find<CheckBox>(game, "USDg2").Checked);
             Assert.Equal("Это действие невозможно!", Message(game, "Converting"));
